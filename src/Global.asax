@@ -1,0 +1,1 @@
+<%@ Application Inherits="PartialView.MvcApplication" %>
